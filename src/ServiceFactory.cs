@@ -29,10 +29,10 @@ namespace Kingdee.K3.FIN.AM.Contracts
         /// </summary>
         static bool noRegistered = true;
         /// <summary>
-        /// Maps each contract type to its server implementation. RegisterService replaces it with a
-        /// new container every time it runs.
+        /// Maps each contract type to its server implementation. RegisterService fills it once, and
+        /// every call to RegisterService locks on it.
         /// </summary>
-        public static ServicesContainer _mapServer;
+        public static ServicesContainer _mapServer = new ServicesContainer();
 
         /// <summary>
         /// 根据传入的接口类型和用户上下文，返回请求接口的WebService的代理实例
@@ -82,9 +82,7 @@ namespace Kingdee.K3.FIN.AM.Contracts
         /// </summary>
         public static void RegisterService()
         {
-            // A new container is created before the lock is taken, so each call locks on its own
-            // instance.
-            _mapServer = new ServicesContainer();
+            // Every call locks on the one container, so the registration below runs only once.
             lock (_mapServer)
             {
                 // This check is repeated inside the lock so that registration runs only once while

@@ -42,6 +42,15 @@ namespace Kingdee.K3.FIN.AM.Contracts.Tests
         }
 
         [Fact]
+        public void RegisterServiceAgainKeepsTheRegistrations()
+        {
+            ServiceFactory.GetService<IAccountService>(Ctx);
+            ServiceFactory.RegisterService();
+
+            Assert.IsAssignableFrom<IAccountService>(ServiceFactory.GetService<IAccountService>(Ctx));
+        }
+
+        [Fact]
         public void GetServiceThrowsForAnUnregisteredInterface()
         {
             KDException ex = Assert.Throws<KDException>(() => ServiceFactory.GetService<IDisposable>(Ctx));
